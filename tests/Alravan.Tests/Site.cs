@@ -59,10 +59,10 @@ public class Site
     public string Value(string id)
         {
         string name = Regex.Escape(Prefix + id);
-        Match input = Regex.Match(Html, "<input type=\"text\" name=\"" + name + "\"(?: value=\"([^\"]*)\")?");
+        Match input = Regex.Match(Html, "<input type=\"text\"(?: value=\"([^\"]*)\")? name=\"" + name + "\"");
         if (input.Success)
             return WebUtility.HtmlDecode(input.Groups[1].Value);
-        Match area = Regex.Match(Html, "<textarea [^>]*name=\"" + name + "\"[^>]*>\n?([^<]*)</textarea>");
+        Match area = Regex.Match(Html, "<textarea [^>]*name=\"" + name + "\"[^>]*>\r?\n?([^<]*)</textarea>");
         if (area.Success)
             return WebUtility.HtmlDecode(area.Groups[1].Value);
         Match select = Regex.Match(Html, "<select name=\"" + name + "\".*?</select>", RegexOptions.Singleline);

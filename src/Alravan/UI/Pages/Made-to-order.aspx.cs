@@ -99,6 +99,7 @@ public partial class UI_Pages_Made_To_Order:BasePage, System.Web.SessionState.IR
             else
                 {
                 lblerror.Visible = true;
+                lblerror.Text = "Invalid File..!!";
             }
         }
         }
