@@ -24,14 +24,17 @@ if ! runuser -u postgres -- psql -tAc "SELECT 1 FROM pg_database WHERE datname =
     PGPASSWORD=alravan psql -q -h localhost -U alravan -d alravan -v ON_ERROR_STOP=1 -f "$SITE/App_Data/schema.sql"
 fi
 
-pkill -f fastcgi-mono-server4 || true
-nohup fastcgi-mono-server4 --applications=/:"$SITE" --socket=tcp:127.0.0.1:9000 >> "$RUN/fastcgi.log" 2>&1 &
+if pkill -f fastcgi-mono-server4; then
+    while pgrep -f fastcgi-mono-server4 > /dev/null; do sleep 1; done
+fi
+rm -f /tmp/alravan-fastcgi.sock
+(umask 000; nohup fastcgi-mono-server4 --applications=/:"$SITE" --socket=unix:/tmp/alravan-fastcgi.sock >> "$RUN/fastcgi.log" 2>&1 &)
 cat > /etc/nginx/conf.d/alravan.conf <<NGINX
 server {
     listen 127.0.0.1:8080;
     root $SITE;
     location / {
-        fastcgi_pass 127.0.0.1:9000;
+        fastcgi_pass unix:/tmp/alravan-fastcgi.sock;
         include /etc/nginx/fastcgi_params;
         fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
         fastcgi_param PATH_INFO "";
@@ -45,4 +48,5 @@ for i in $(seq 1 60); do
     curl -sf -o /dev/null "$URL" && break
     sleep 2
 done
+curl -sf -o /dev/null "$URL"
 echo "$URL"
