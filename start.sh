@@ -14,9 +14,10 @@ if ! dpkg -s $PACKAGES > /dev/null 2>&1; then
 fi
 
 grep -q ' mail\.shop\.example$' /etc/hosts || echo '127.0.0.1 mail.shop.example' >> /etc/hosts
-if ! pgrep -f 'smtpd -n -c DebuggingServer' > /dev/null; then
-    nohup /usr/bin/python3 -u -m smtpd -n -c DebuggingServer 127.0.0.1:25 >> "$RUN/smtpd.log" 2>&1 &
+if pkill -f 'smtpd -n -c DebuggingServer'; then
+    while pgrep -f 'smtpd -n -c DebuggingServer' > /dev/null; do sleep 1; done
 fi
+nohup /usr/bin/python3 -u -m smtpd -n -c DebuggingServer 127.0.0.1:25 >> "$RUN/smtpd.log" 2>&1 &
 
 pg_ctlcluster 15 main status > /dev/null 2>&1 || pg_ctlcluster 15 main start
 if ! runuser -u postgres -- psql -tAc "SELECT 1 FROM pg_database WHERE datname = 'alravan'" | grep -q 1; then
