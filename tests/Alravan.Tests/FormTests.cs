@@ -7,8 +7,8 @@ using Xunit;
 
 public class FormTests : IDisposable
     {
-    private readonly int WithFeatures = Site.Insert("INSERT INTO Products (Name) VALUES ('Test Featured Mailer') RETURNING ProductId");
-    private readonly int WithoutFeatures = Site.Insert("INSERT INTO Products (Name) VALUES ('Test Plain Mailer') RETURNING ProductId");
+    private readonly int WithFeatures = Site.Scalar("INSERT INTO Products (Name) VALUES ('Test Featured Mailer') RETURNING ProductId");
+    private readonly int WithoutFeatures = Site.Scalar("INSERT INTO Products (Name) VALUES ('Test Plain Mailer') RETURNING ProductId");
 
     public FormTests()
         {

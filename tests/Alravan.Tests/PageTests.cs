@@ -24,8 +24,8 @@ public class PageTests
         Assert.Matches("<div>\\s*<img id=\"ctl00_rpthomeBanner_ctl00_Imgbanner_0\" Class=\"newSlideimg\"", one);
         Assert.DoesNotContain("id=\"ctl00_demo\"", one);
 
-        int formId = Site.Insert("SELECT FormId FROM Forms WHERE PageName = 'Made-to-order.aspx'");
-        int bannerId = Site.Insert("INSERT INTO WebBanners (FormId, Image) VALUES (?, '~/Images/feature.jpg') RETURNING BannerId", formId);
+        int formId = Site.Scalar("SELECT FormId FROM Forms WHERE PageName = 'Made-to-order.aspx'");
+        int bannerId = Site.Scalar("INSERT INTO WebBanners (FormId, Image) VALUES (?, '~/Images/feature.jpg') RETURNING BannerId", formId);
         try
             {
             string several = new Site().Html;

@@ -83,7 +83,7 @@ public class Site
             return dt;
             }
         }
-    public static int Insert(string sql, params object[] values)
+    public static int Scalar(string sql, params object[] values)
         {
         return Convert.ToInt32(Query(sql, values).Rows[0][0]);
         }
