@@ -6,6 +6,7 @@ ROOT=$(pwd)
 SITE=$(cd "${1:-src/Alravan}" && pwd)
 RUN=$ROOT/.run
 mkdir -p "$RUN"
+stop() { if pkill -f "$1"; then while pgrep -f "$1" > /dev/null; do sleep 1; done; fi; }
 
 PACKAGES="mono-devel mono-fastcgi-server4 nginx-light postgresql odbc-postgresql unixodbc libgdiplus fonts-dejavu-core python3 curl"
 if ! dpkg -s $PACKAGES > /dev/null 2>&1; then
@@ -14,9 +15,7 @@ if ! dpkg -s $PACKAGES > /dev/null 2>&1; then
 fi
 
 grep -q ' mail\.shop\.example$' /etc/hosts || echo '127.0.0.1 mail.shop.example' >> /etc/hosts
-if pkill -f 'smtpd -n -c DebuggingServer'; then
-    while pgrep -f 'smtpd -n -c DebuggingServer' > /dev/null; do sleep 1; done
-fi
+stop 'smtpd -n -c DebuggingServer'
 nohup /usr/bin/python3 -u -m smtpd -n -c DebuggingServer 127.0.0.1:25 >> "$RUN/smtpd.log" 2>&1 &
 
 pg_ctlcluster 15 main status > /dev/null 2>&1 || pg_ctlcluster 15 main start
@@ -25,9 +24,7 @@ if ! runuser -u postgres -- psql -tAc "SELECT 1 FROM pg_database WHERE datname =
     PGPASSWORD=alravan psql -q -h localhost -U alravan -d alravan -v ON_ERROR_STOP=1 -f "$SITE/App_Data/schema.sql"
 fi
 
-if pkill -f fastcgi-mono-server4; then
-    while pgrep -f fastcgi-mono-server4 > /dev/null; do sleep 1; done
-fi
+stop fastcgi-mono-server4
 rm -f /tmp/alravan-fastcgi.sock
 (umask 000; nohup fastcgi-mono-server4 --applications=/:"$SITE" --socket=unix:/tmp/alravan-fastcgi.sock >> "$RUN/fastcgi.log" 2>&1 &)
 cat > /etc/nginx/conf.d/alravan.conf <<NGINX
