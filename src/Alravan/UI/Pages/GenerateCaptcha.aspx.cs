@@ -8,9 +8,10 @@ public partial class UI_Pages_GenerateCaptcha : System.Web.UI.Page
         using (Bitmap captcha = new Bitmap(140, 40))
             {
             using (Graphics graphics = Graphics.FromImage(captcha))
+            using (Font font = new Font(FontFamily.GenericSansSerif, 18, FontStyle.Bold))
                 {
                 graphics.Clear(Color.White);
-                graphics.DrawString(Convert.ToString(Session["captcha"]), new Font(FontFamily.GenericSansSerif, 18, FontStyle.Bold), Brushes.Black, 10, 6);
+                graphics.DrawString(Convert.ToString(Session["captcha"]), font, Brushes.Black, 10, 6);
                 }
             Response.ContentType = "image/jpeg";
             captcha.Save(Response.OutputStream, ImageFormat.Jpeg);
