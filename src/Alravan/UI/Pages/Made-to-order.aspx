@@ -51,9 +51,9 @@
                     <asp:DropDownList ID="drpFindUs" runat="server" style="width:103% !important;">
                         <asp:ListItem Value="0">How did you find us?</asp:ListItem>
                         <asp:ListItem Value="1">Google Search</asp:ListItem>
-                        <asp:ListItem Value="0">Direct Mail</asp:ListItem>
-                        <asp:ListItem Value="1">Word of Mouth</asp:ListItem>
-                        <asp:ListItem Value="1">Others</asp:ListItem>
+                        <asp:ListItem Value="2">Direct Mail</asp:ListItem>
+                        <asp:ListItem Value="3">Word of Mouth</asp:ListItem>
+                        <asp:ListItem Value="4">Others</asp:ListItem>
                     </asp:DropDownList>
                 </div>
             </div>
@@ -82,29 +82,29 @@
                 <asp:DropDownList ID="drpEnvelopeLength" runat="server" Width="62%">
                     <asp:ListItem Value="0">Select</asp:ListItem>
                     <asp:ListItem Value="1">MM</asp:ListItem>
-                    <asp:ListItem Value="0">CM</asp:ListItem>
-                    <asp:ListItem Value="1">Inch</asp:ListItem>
+                    <asp:ListItem Value="2">CM</asp:ListItem>
+                    <asp:ListItem Value="3">Inch</asp:ListItem>
                 </asp:DropDownList>
                 <asp:TextBox ID="TxtEnvelopeWidth" runat="server" onkeypress="return event.charCode >= 48 && event.charCode <= 57" Style="margin-right: 10px; width: 32% !important;" placeholder="Envelope Width"></asp:TextBox>
                 <asp:DropDownList ID="drpThickness" runat="server" Width="62%">
                     <asp:ListItem Value="0">Select</asp:ListItem>
                     <asp:ListItem Value="1">Mill</asp:ListItem>
-                    <asp:ListItem Value="0">Micron</asp:ListItem>
-                    <asp:ListItem Value="1">Gauge</asp:ListItem>
+                    <asp:ListItem Value="2">Micron</asp:ListItem>
+                    <asp:ListItem Value="3">Gauge</asp:ListItem>
                 </asp:DropDownList>
                 <asp:TextBox ID="TxtFlapLength" runat="server" onkeypress="return event.charCode >= 48 && event.charCode <= 57" Style="margin-right: 10px; width: 32% !important;" placeholder="Flap Length"></asp:TextBox>
                 <asp:DropDownList ID="drpEnvelopeWidth" runat="server" Width="62%">
                     <asp:ListItem Value="0">Select</asp:ListItem>
                     <asp:ListItem Value="1">MM</asp:ListItem>
-                    <asp:ListItem Value="0">CM</asp:ListItem>
-                    <asp:ListItem Value="1">Inch</asp:ListItem>
+                    <asp:ListItem Value="2">CM</asp:ListItem>
+                    <asp:ListItem Value="3">Inch</asp:ListItem>
                 </asp:DropDownList>
                 <asp:TextBox ID="TxtEnvelopeLength" runat="server" onkeypress="return event.charCode >= 48 && event.charCode <= 57" Style="margin-right: 10px; width: 32% !important;" placeholder="Envelope Length"></asp:TextBox>
                 <asp:DropDownList ID="drpFlapLength" runat="server" Width="62%">
                     <asp:ListItem Value="0">Select</asp:ListItem>
                     <asp:ListItem Value="1">MM</asp:ListItem>
-                    <asp:ListItem Value="0">CM</asp:ListItem>
-                    <asp:ListItem Value="1">Inch</asp:ListItem>
+                    <asp:ListItem Value="2">CM</asp:ListItem>
+                    <asp:ListItem Value="3">Inch</asp:ListItem>
                 </asp:DropDownList>
             </div>
             <div class="contact1">

@@ -218,7 +218,7 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem @__BuildControl__control5() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            @__ctrl.Value = "0";
+            @__ctrl.Value = "2";
             @__ctrl.Text = "Direct Mail";
             return @__ctrl;
         }
@@ -227,7 +227,7 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem @__BuildControl__control6() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            @__ctrl.Value = "1";
+            @__ctrl.Value = "3";
             @__ctrl.Text = "Word of Mouth";
             return @__ctrl;
         }
@@ -236,7 +236,7 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem @__BuildControl__control7() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            @__ctrl.Value = "1";
+            @__ctrl.Value = "4";
             @__ctrl.Text = "Others";
             return @__ctrl;
         }
@@ -442,7 +442,7 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem @__BuildControl__control16() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            @__ctrl.Value = "0";
+            @__ctrl.Value = "2";
             @__ctrl.Text = "CM";
             return @__ctrl;
         }
@@ -451,7 +451,7 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem @__BuildControl__control17() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            @__ctrl.Value = "1";
+            @__ctrl.Value = "3";
             @__ctrl.Text = "Inch";
             return @__ctrl;
         }
@@ -521,7 +521,7 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem @__BuildControl__control21() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            @__ctrl.Value = "0";
+            @__ctrl.Value = "2";
             @__ctrl.Text = "Micron";
             return @__ctrl;
         }
@@ -530,7 +530,7 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem @__BuildControl__control22() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            @__ctrl.Value = "1";
+            @__ctrl.Value = "3";
             @__ctrl.Text = "Gauge";
             return @__ctrl;
         }
@@ -600,7 +600,7 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem @__BuildControl__control26() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            @__ctrl.Value = "0";
+            @__ctrl.Value = "2";
             @__ctrl.Text = "CM";
             return @__ctrl;
         }
@@ -609,7 +609,7 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem @__BuildControl__control27() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            @__ctrl.Value = "1";
+            @__ctrl.Value = "3";
             @__ctrl.Text = "Inch";
             return @__ctrl;
         }
@@ -679,7 +679,7 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem @__BuildControl__control31() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            @__ctrl.Value = "0";
+            @__ctrl.Value = "2";
             @__ctrl.Text = "CM";
             return @__ctrl;
         }
@@ -688,7 +688,7 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem @__BuildControl__control32() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            @__ctrl.Value = "1";
+            @__ctrl.Value = "3";
             @__ctrl.Text = "Inch";
             return @__ctrl;
         }
