@@ -51,7 +51,7 @@ public partial class UI_Pages_Made_To_Order:BasePage, System.Web.SessionState.IR
         {
         if (!IsPostBack)
             {
-            FillCapctha(); FillBanner();
+            FillCaptcha(); FillBanner();
             FillDropDownProduct();
             }
         }
@@ -153,11 +153,11 @@ public partial class UI_Pages_Made_To_Order:BasePage, System.Web.SessionState.IR
             {
                 jscript = "Invalid Captcha Code";
                 ClientScript.RegisterClientScriptBlock(GetType(), "alert", "alert('" + jscript + "');", true);
-                FillCapctha();
+                FillCaptcha();
                 return;
             }
         }
-        FillCapctha();
+        FillCaptcha();
         try
         {
             Checkboxes = "";
@@ -243,7 +243,7 @@ public partial class UI_Pages_Made_To_Order:BasePage, System.Web.SessionState.IR
         TxtCaptcha.Text = "";
 
         }
-    private void FillCapctha()
+    private void FillCaptcha()
         {
         try
             {
@@ -271,7 +271,7 @@ public partial class UI_Pages_Made_To_Order:BasePage, System.Web.SessionState.IR
 
     protected void btnRefresh_Click(object sender, EventArgs e)
         {
-        FillCapctha();
+        FillCaptcha();
         }
     private void FillDropDownProduct()
         {
