@@ -20,7 +20,7 @@ public partial class UI_Pages_Made_To_Order:BasePage, System.Web.SessionState.IR
     public string EnvelopLength = "";
     public string EnvelopWidth = "";
     public string Thickness = "";
-    public string FlagLength = "";
+    public string FlapLength = "";
     public string HtmlString = "";
     public string HtmlBody="";
     string[] Attachment=new string[]{};
